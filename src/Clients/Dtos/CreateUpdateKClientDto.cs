@@ -1,0 +1,36 @@
+using System;
+
+namespace Zalvotia.Ics.TestRoom.Clients.Dtos;
+
+/// <summary>
+/// Shared by create and update for K clients; unlike the other two kinds it carries no rounding
+/// type or alarm rule.
+/// </summary>
+[Serializable]
+public class CreateUpdateKClientDto
+{
+    /// <summary>
+    ///     客户编码
+    /// </summary>
+    public string Code { get; set; }
+
+    /// <summary>
+    ///     客户名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    ///     备注
+    /// </summary>
+    public string Remark { get; set; }
+
+    /// <summary>
+    ///     短信接收号码
+    /// </summary>
+    public string SmsPhoneNumbers { get; set; }
+
+    /// <summary>
+    ///     消息中心分组Id
+    /// </summary>
+    public Guid? MessageCenterGroupId { get; set; }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Zalvotia.Ics.TestRoom.Clients.Dtos;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Application.Services;
+
+namespace Zalvotia.Ics.TestRoom.Clients;
+/// <summary>
+/// 质检客户AppService接口
+/// </summary>
+
+public interface IWClientAppService :
+    ICrudAppService<WClientDto, Guid, PagedAndSortedResultRequestDto, CreateUpdateWClientDto, CreateUpdateWClientDto>
+{
+    /// <summary>
+    /// Returns every W client as one list with no paging, unlike the paged list in the CRUD base.
+    /// </summary>
+    Task<List<WClientDto>> GetAllListAsync();
+}

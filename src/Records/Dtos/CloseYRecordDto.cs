@@ -1,0 +1,44 @@
+using System;
+
+namespace Zalvotia.Ics.TestRoom.Records.Dtos
+{
+    /// <summary>
+    /// Close input for a Y record. CloseTime is a non-nullable DateTime, so an omitted value
+    /// arrives as DateTime.MinValue.
+    /// </summary>
+    [Serializable]
+    public class CloseYRecordDto
+    {
+        /// <summary>
+        /// 是否关闭
+        /// </summary>
+        public bool IsClosed { get; set; }
+
+        /// <summary>
+        /// 关闭时间
+        /// </summary>
+        public DateTime CloseTime { get; set; }
+
+        /// <summary>
+        /// 关闭人
+        /// </summary>
+        public Guid CloserId { get; set; }
+
+        public string CloserName { get; set; }
+
+        /// <summary>
+        /// 问题产生原因
+        /// </summary>
+        public string ProblemReason { get; set; }
+
+        /// <summary>
+        /// 处理方式
+        /// </summary>
+        public string TreatmentMethod { get; set; }
+
+        /// <summary>
+        /// 处理结果
+        /// </summary>
+        public string ProcessingResults { get; set; }
+    }
+}
