@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.TestRoom.Enums
+{
+    /// <summary>
+    /// Kind of a K detail row.
+    /// </summary>
+    public enum KDetailType
+    {
+    }
+}
