@@ -1,3 +1,4 @@
+using Zalvotia.Ics.TestRoom.Features;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 using Volo.Abp.MultiTenancy;
@@ -14,10 +15,10 @@ namespace Zalvotia.Ics.TestRoom.Permissions
         {
             // One checker is created per feature and shared by all the permissions that feature
             // gates.
-            var yModule = new TestRoomEnableSimpleStateChecker("Ics.TestRoom.EnableYModule");
-            var wModule = new TestRoomEnableSimpleStateChecker("Ics.TestRoom.EnableWModule");
-            var kModule = new TestRoomEnableSimpleStateChecker("Ics.TestRoom.EnableKModule");
-            var showIsQualified = new TestRoomEnableSimpleStateChecker("Ics.TestRoom.ShowIsQualified");
+            var yModule = new TestRoomEnableSimpleStateChecker(TestRoomFeatures.EnableYModule);
+            var wModule = new TestRoomEnableSimpleStateChecker(TestRoomFeatures.EnableWModule);
+            var kModule = new TestRoomEnableSimpleStateChecker(TestRoomFeatures.EnableKModule);
+            var showIsQualified = new TestRoomEnableSimpleStateChecker(TestRoomFeatures.ShowIsQualified);
             // GetPermissionsWithChildren flattens the group, so child permissions such as Create
             // and Close are matched by name too.
             foreach (var d in context.GetGroup(TestRoomPermissions.GroupName).GetPermissionsWithChildren())
