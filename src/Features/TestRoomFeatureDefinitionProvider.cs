@@ -13,24 +13,24 @@ public class TestRoomFeatureDefinitionProvider : FeatureDefinitionProvider
 {
     public override void Define(IFeatureDefinitionContext context)
     {
-        var g = context.AddGroup(TestRoomFeatures.GroupName, L("TestRoom"));
+        var group = context.AddGroup(TestRoomFeatures.GroupName, L("TestRoom"));
         // Each module switch starts off, so a tenant sees no module until it is turned on; toggle
         // values are stored as the strings of bool.ToString().
-        g.AddFeature(
+        group.AddFeature(
             TestRoomFeatures.EnableYModule,
             defaultValue: false.ToString(),
             displayName: L("Feature:EnableYModule"),
             description: L("Feature:EnableYModuleDescription"),
             valueType: new ToggleStringValueType(), isVisibleToClients: true
         );
-        g.AddFeature(
+        group.AddFeature(
             TestRoomFeatures.EnableWModule,
             defaultValue: false.ToString(),
             displayName: L("Feature:EnableWModule"),
             description: L("Feature:EnableWModuleDescription"),
             valueType: new ToggleStringValueType(), isVisibleToClients: true
         );
-        g.AddFeature(
+        group.AddFeature(
             TestRoomFeatures.EnableKModule,
             defaultValue: false.ToString(),
             displayName: L("Feature:EnableKModule"),
@@ -39,7 +39,7 @@ public class TestRoomFeatureDefinitionProvider : FeatureDefinitionProvider
         );
         // Unlike the module switches, this one defaults to on, so the qualified result shows
         // unless a tenant hides it.
-        g.AddFeature(
+        group.AddFeature(
             TestRoomFeatures.ShowIsQualified,
             defaultValue: true.ToString(),
             displayName: L("Feature:ShowIsQualified"),

@@ -21,10 +21,10 @@ namespace Zalvotia.Ics.TestRoom.Permissions
             var showIsQualified = new TestRoomEnableSimpleStateChecker(TestRoomFeatures.ShowIsQualified);
             // GetPermissionsWithChildren flattens the group, so child permissions such as Create
             // and Close are matched by name too.
-            foreach (var d in context.GetGroup(TestRoomPermissions.GroupName).GetPermissionsWithChildren())
+            foreach (var permission in context.GetGroup(TestRoomPermissions.GroupName).GetPermissionsWithChildren())
             {
                 // Each permission is gated by the feature of its test module.
-                switch (d.Name)
+                switch (permission.Name)
                 {
                     case TestRoomPermissions.YClient.Default:
                     case TestRoomPermissions.YRecord.Default:
@@ -35,7 +35,7 @@ namespace Zalvotia.Ics.TestRoom.Permissions
                     case TestRoomPermissions.YRecord.ViewAlert:
                     case TestRoomPermissions.YRecord.Retransmission:
                     case TestRoomPermissions.YAlertRecord.Default:
-                        d.StateCheckers.Add(yModule);
+                        permission.StateCheckers.Add(yModule);
                         break;
 
                     case TestRoomPermissions.WClient.Default:
@@ -49,7 +49,7 @@ namespace Zalvotia.Ics.TestRoom.Permissions
                     // Each AlertRecord Default is matched here and again in the second switch, so
                     // it needs both its module feature and ShowIsQualified enabled.
                     case TestRoomPermissions.WAlertRecord.Default:
-                        d.StateCheckers.Add(wModule);
+                        permission.StateCheckers.Add(wModule);
                         break;
 
                     case TestRoomPermissions.KClient.Default:
@@ -61,7 +61,7 @@ namespace Zalvotia.Ics.TestRoom.Permissions
                     case TestRoomPermissions.KRecord.ViewAlert:
                     case TestRoomPermissions.KRecord.Retransmission:
                     case TestRoomPermissions.KAlertRecord.Default:
-                        d.StateCheckers.Add(kModule);
+                        permission.StateCheckers.Add(kModule);
                         break;
                     // The WRule and KRule permissions match no case and get no module gate.
                     default:
@@ -70,12 +70,12 @@ namespace Zalvotia.Ics.TestRoom.Permissions
 
                 // This runs as a separate switch because a permission can also match in the first
                 // one, which means its checkers add up.
-                switch (d.Name)
+                switch (permission.Name)
                 {
                     case TestRoomPermissions.YAlertRecord.Default:
                     case TestRoomPermissions.WAlertRecord.Default:
                     case TestRoomPermissions.KAlertRecord.Default:
-                        d.StateCheckers.Add(showIsQualified);
+                        permission.StateCheckers.Add(showIsQualified);
                         break;
                     default:
                         break;
