@@ -6,7 +6,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:构建器数据记录明细AppService接口
+// 构建器数据记录明细AppService接口
 
 public interface IKDetailAppService :
     IReadOnlyAppService<KDetailDto, Guid, PagedAndSortedResultRequestDto>

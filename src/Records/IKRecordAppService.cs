@@ -5,7 +5,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:构建器数据记录AppService接口
+// 构建器数据记录AppService接口
 
 public interface IKRecordAppService :
     IReadOnlyAppService<KRecordDto, Guid, KRecordRequestDto>

@@ -6,7 +6,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:质检数据记录明细AppService接口
+// 质检数据记录明细AppService接口
 
 public interface IWDetailAppService :
     IReadOnlyAppService<WDetailDto, Guid, PagedAndSortedResultRequestDto>

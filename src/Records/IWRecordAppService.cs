@@ -5,7 +5,7 @@ using Zalvotia.Ics.TestRoom.Records.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:质检数据记录AppService接口
+// 质检数据记录AppService接口
 
 public interface IWRecordAppService :
     IReadOnlyAppService<WRecordDto, Guid, WRecordPagedAndSortedResultRequestDto>

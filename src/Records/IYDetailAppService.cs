@@ -6,7 +6,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:验调数据记录明细AppService接口
+// 验调数据记录明细AppService接口
 
 public interface IYDetailAppService :
     IReadOnlyAppService<YDetailDto, Guid, PagedAndSortedResultRequestDto>

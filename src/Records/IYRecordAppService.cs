@@ -6,7 +6,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Records;
-//EP:验调数据记录AppService接口
+// 验调数据记录AppService接口
 
 public interface IYRecordAppService :
     IReadOnlyAppService<YRecordDto, Guid, YRecordRequestDto>

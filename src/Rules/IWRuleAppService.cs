@@ -5,7 +5,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 
 namespace Zalvotia.Ics.TestRoom.Rules;
-//EP:质检规则AppService接口
+// 质检规则AppService接口
 
 public interface IWRuleAppService :
     ICrudAppService<WRuleDto, Guid, PagedAndSortedResultRequestDto, CreateUpdateWRuleDto, CreateUpdateWRuleDto>
